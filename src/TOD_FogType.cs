@@ -1,0 +1,4 @@
+public enum TOD_FogType
+{
+    Color = 0,
+}
